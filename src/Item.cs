@@ -1,0 +1,28 @@
+using UnityEngine;
+using System;
+using Boo.Lang;
+using UnityEngine.UI;
+
+[Serializable]
+public class Item : MonoBehaviour
+{
+	public virtual new void Start()
+	{
+	}
+
+	public virtual new void Update()
+	{
+	}
+
+	public virtual new void OnTriggerEnter(Collider col)
+	{
+		if (col.gameObject.tag == "OUTOFBOUNDS")
+		{
+			UnityEngine.Object.Destroy(gameObject);
+		}
+	}
+
+	public virtual new void Main()
+	{
+	}
+}
