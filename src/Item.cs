@@ -14,7 +14,7 @@ public class Item : MonoBehaviour
 	{
 	}
 
-	public virtual new void OnTriggerEnter(Collider col)
+	public virtual new void OnTriggerEnter2D(Collider2D col)
 	{
 		if (col.gameObject.tag == "OUTOFBOUNDS")
 		{

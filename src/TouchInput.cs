@@ -25,7 +25,7 @@ public class TouchInput : MonoBehaviour
 					ItemTouched();
 					UnityEngine.Object.Destroy(hit.transform.gameObject);
 				}
-				Collider2D hitCollider = Physics2D.OverlapPoint(Input.GetTouch(i).position);
+				Collider2D hitCollider = Physics2D.OverlapPoint(Camera.main.ScreenToWorldPoint(Input.GetTouch(i).position));
 				if (hitCollider == null)
 				{
 					continue;

@@ -33,7 +33,6 @@ namespace UnityEngine
 
 	public class Component : Object { public GameObject gameObject; }
 	public class MonoBehaviour : Component { }
-	public class Collider : Component { }
 	public class Collider2D : Component { }
 	public class Rigidbody2D : Component { public Vector2 velocity; public void AddForce(Vector2 force, ForceMode2D mode) { velocity.x += force.x; velocity.y += force.y; } }
 	public enum ForceMode2D { Impulse }
@@ -41,7 +40,7 @@ namespace UnityEngine
 	public struct Touch { public Vector2 position; public TouchPhase phase; }
 	public enum TouchPhase { Began }
 	public struct RaycastHit2D { public GameObject transform; public static implicit operator bool(RaycastHit2D hit) => hit.transform != null; }
-	public class Camera { public static Camera main = new(); public Vector2 ScreenToWorldPoint(Vector2 point) => point; }
+	public class Camera { public static Camera main = new(); public Vector2 ScreenToWorldPoint(Vector2 point) => new(point.x - 10, point.y); }
 
 	public static class Physics2D
 	{
