@@ -45,7 +45,7 @@ public class Manager : MonoBehaviour
 		if (currentCount >= spawnRate)
 		{
 			GameObject spawned = ((GameObject)UnityEngine.Object.Instantiate(item, spawn.transform.position, spawn.transform.rotation));
-			((Rigidbody2D)spawned.GetComponent(typeof(Rigidbody2D))).AddForce(new Vector2((float)UnityEngine.Random.Range(-3, 3), 0f), ForceMode2D.Impulse);
+			((Rigidbody2D)spawned.GetComponent(typeof(Rigidbody2D))).AddForce(new Vector2(UnityEngine.Random.Range(-3, 3), 0f), ForceMode2D.Impulse);
 			currentCount = 0;
 			spawnRate -= 0.001f;
 		}

@@ -20,7 +20,7 @@ public class TouchInput : MonoBehaviour
 			for (int i = 0; i < Input.touchCount; i++)
 			{
 				RaycastHit2D hit = Physics2D.Raycast(Camera.main.ScreenToWorldPoint(Input.GetTouch(i).position), Vector2.zero);
-				if ((bool)hit && Input.GetTouch(i).phase == TouchPhase.Began && hit.transform.gameObject.tag == "BALL")
+				if (hit && Input.GetTouch(i).phase == TouchPhase.Began && hit.transform.gameObject.tag == "BALL")
 				{
 					ItemTouched();
 					UnityEngine.Object.Destroy(hit.transform.gameObject);
