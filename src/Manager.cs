@@ -1,7 +1,5 @@
 using UnityEngine;
 using System;
-using Boo.Lang;
-using Boo.Lang.Runtime;
 using UnityEngine.UI;
 
 [Serializable]
@@ -36,7 +34,7 @@ public class Manager : MonoBehaviour
 
 	public virtual void ShowPoints()
 	{
-		text.text = RuntimeServices.op_Addition("POINTS : ", points);
+		text.text = "POINTS : " + points;
 	}
 
 	public virtual void SpawnItem()

@@ -1,4 +1,4 @@
-// Stands in for the Unity engine and Boo's runtime, which do not run here.
+// Stands in for the Unity engine, which does not run here.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -55,5 +55,3 @@ namespace UnityEngine
 }
 
 namespace UnityEngine.UI { public class Text : Component { public string text; } }
-
-namespace Boo.Lang.Runtime { public static class RuntimeServices { public static string op_Addition(string left, object right) => left + right; } }
